@@ -1,0 +1,30 @@
+using System.Windows;
+using System.Windows.Media.Animation;
+using SolbeVex.Common.Components;
+using SolbeVex.BimTreeCore.Models;
+using System.Diagnostics.CodeAnalysis;
+using SolbeVex.BimCore;
+using SolbeVex.BimCore.Components;
+using SolbeVex.BimTreeCore.Logic;
+using SolbeVex.Repository.Models;
+using SolbeVex.Microsoft.Xaml.Behaviors;
+using System.Windows.Controls;
+using Autodesk.Revit.DB;
+using SolbeVex.BimTreeCore.ViewModels;
+
+namespace SolbeVex.BimTreeCore.UI.Model
+{
+	/// <summary>
+	/// Interaction logic for NavigationTreeView.xaml
+	/// </summary>
+	public partial class NavigationTreeView
+	{
+		/// <summary>
+		/// All behaviour of this view lives in its XAML.
+		/// </summary>
+		public NavigationTreeView()
+		{
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,77 @@
+using Autodesk.Revit.DB;
+
+namespace SolbeVex.Revit.Extentions.Forms;
+/// <summary>
+/// Holder for one picked element; every property has a public setter, so values can change after
+/// construction.
+/// </summary>
+public class SelectedElementsInfo
+{
+    private ElementId _id;
+    private XYZ _insertionPoint;
+    private Element _host;
+
+    private XYZ _facingOrientation;
+    private XYZ _handOrientation;
+    private double _rotation;
+
+    public XYZ HandOrientation
+    {
+        get => _handOrientation;
+        set => _handOrientation = value;
+    }
+
+    public XYZ FacingOrientation
+    {
+        get => _facingOrientation;
+        set => _facingOrientation = value;
+    }
+
+    public double Rotation
+    {
+        get => _rotation;
+        set => _rotation = value;
+    }
+    public Element Host
+    {
+        get => _host;
+        set => _host = value;
+    }
+
+    /// <summary>
+    /// Facing and hand orientation stay null and Rotation stays 0 here; set them afterwards or use
+    /// the six-argument constructor.
+    /// </summary>
+    public SelectedElementsInfo(ElementId id, XYZ insertionPoint, Element host)
+    {
+        this._id = id;
+        this._insertionPoint = insertionPoint;
+        this._host = host;
+
+    }
+
+    /// <summary>
+    /// Facing and hand orientation are both XYZ, so swapping them still compiles.
+    /// </summary>
+    public SelectedElementsInfo(ElementId id, XYZ insertionPoint, Element host, XYZ facing, double rotation, XYZ handOrientation)
+    {
+        _id = id;
+        _insertionPoint = insertionPoint;
+        _host = host;
+        _facingOrientation = facing;
+        _rotation = rotation;
+        _handOrientation = handOrientation;
+    }
+
+    public XYZ InsertionPoint
+    {
+        get => _insertionPoint;
+        set => _insertionPoint = value;
+    }
+
+    public ElementId Id
+    {
+        get => _id;
+        set => _id = value;
+    }
+}

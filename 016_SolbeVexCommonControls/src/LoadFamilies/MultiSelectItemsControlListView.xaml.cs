@@ -1,0 +1,12 @@
+using System.Windows.Controls;
+using SolbeVex.Wpf.Extensions;
+
+namespace SolbeVex.CommonControls.LoadFamilies;
+public partial class MultiSelectItemsControlListView : UserControl
+{
+    public MultiSelectItemsControlListView()
+    {
+        // Named elements such as lvProvidedLibraries stay null until this runs.
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,15 @@
+using System.Windows.Controls;
+
+namespace SolbeVex.CommonControls.UI.ItemsSelection;
+
+/// <summary>
+/// Interaction logic for SimpleMultiSelectionUserControl.xaml
+/// </summary>
+public partial class SimpleMultiSelectionUserControl : UserControl
+{
+    public SimpleMultiSelectionUserControl()
+    {
+        // Builds the XAML tree; the public AvailableItemsDataGrid stays null until this runs.
+        InitializeComponent();
+    }
+}
