@@ -1,16 +1,4 @@
-using System.Windows.Forms;
-using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Analysis;
-using Autodesk.Revit.DB.Architecture;
-using Autodesk.Revit.DB.Electrical;
-using Autodesk.Revit.DB.Mechanical;
-using Autodesk.Revit.UI;
-using Autodesk.Revit.UI.Selection;
-using SolbeVex.ElementExtentions;
-using SolbeVex.GlobalConstants;
 using SolbeVex.Revit.Extentions;
-using SolbeVex.Revit.UnitUtilities;
-using SolbeVex.Utilities;
 
 namespace SolbeVex.Revit.Extentions.VB
 {

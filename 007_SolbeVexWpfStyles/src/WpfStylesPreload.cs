@@ -1,0 +1,5 @@
+namespace SolbeVex.Wpf.Styles;
+
+public class WpfStylesPreload
+{
+}

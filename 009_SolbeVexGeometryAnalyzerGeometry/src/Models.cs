@@ -1,0 +1,9 @@
+namespace SolbeVex.GeometryAnalyzer.Models;
+
+public class CutInfo
+{
+}
+
+public class FaceInfo
+{
+}

@@ -1,0 +1,7 @@
+namespace SolbeVex.Revit.ExcelReader.Utils
+{
+    public interface IArgument<T>
+    {
+        T Value { get; }
+    }
+}
