@@ -1,16 +1,22 @@
 // Stand-in for Revit's API (Autodesk.Revit.DB): an element of a document, made by a test or the
-// example.
+// example, with its type and its parameters.
 using System;
+using System.Linq;
 
 namespace Autodesk.Revit.DB;
 
 public class Element
 {
-    public Element(Document document)
+    private readonly ElementId _typeId;
+    private readonly Parameter[] _parameters;
+
+    public Element(Document document, Element? type = null, params Parameter[] parameters)
     {
         Document = document;
         document.Elements.Add(this);
         Id = new ElementId(document.Elements.Count);
+        _typeId = type?.Id ?? ElementId.InvalidElementId;
+        _parameters = parameters;
     }
 
     public ElementId Id { get; }
@@ -18,4 +24,8 @@ public class Element
     public string UniqueId { get; } = Guid.NewGuid().ToString();
 
     public Document Document { get; }
+
+    public ElementId GetTypeId() => _typeId;
+
+    public Parameter LookupParameter(string name) => _parameters.FirstOrDefault(p => p.Name == name);
 }

@@ -3,6 +3,8 @@ namespace Autodesk.Revit.DB;
 
 public class ElementId
 {
+    public static ElementId InvalidElementId { get; } = new ElementId(-1);
+
     public ElementId(int id)
     {
         IntegerValue = id;

@@ -1,0 +1,6 @@
+namespace SolbeVex.CncWood.BuisnessLogic.CncDataFormat.Implementations.WupMachine
+{
+    public class ComponentOperation
+    {
+    }
+}

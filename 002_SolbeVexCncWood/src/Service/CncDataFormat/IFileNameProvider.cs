@@ -1,0 +1,9 @@
+using Autodesk.Revit.DB;
+
+namespace SolbeVex.CncWood.Service.CncDataFormat
+{
+    public interface IFileNameProvider
+    {
+        string GetFileName(Element element);
+    }
+}

@@ -1,0 +1,6 @@
+namespace SolbeVex.CncWood.Service.CncDataFormat
+{
+    public class LayeredHostM
+    {
+    }
+}
