@@ -25,6 +25,8 @@ public class Element
 
     public Document Document { get; }
 
+    public Location Location { get; set; }
+
     public ElementId GetTypeId() => _typeId;
 
     public Parameter LookupParameter(string name) => _parameters.FirstOrDefault(p => p.Name == name);

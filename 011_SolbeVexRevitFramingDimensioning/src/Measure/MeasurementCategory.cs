@@ -1,0 +1,7 @@
+namespace SolbeVex.Revit.FramingDimensioning.BusinessLogic.Enums;
+
+public enum MeasurementCategory
+{
+    None,
+    Sloped
+}
