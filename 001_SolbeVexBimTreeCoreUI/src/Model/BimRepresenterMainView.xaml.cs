@@ -1,6 +1,5 @@
 using System.Windows;
 using System.ComponentModel;
-using SolbeVex.BimTreeCore.Logic;
 using SolbeVex.BimTreeCore.Models;
 using SolbeVex.Wpf.Extensions.Base;
 

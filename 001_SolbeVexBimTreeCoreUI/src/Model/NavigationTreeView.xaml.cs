@@ -1,12 +1,7 @@
 using System.Windows;
 using System.Windows.Media.Animation;
-using SolbeVex.Common.Components;
 using SolbeVex.BimTreeCore.Models;
 using System.Diagnostics.CodeAnalysis;
-using SolbeVex.BimCore;
-using SolbeVex.BimCore.Components;
-using SolbeVex.BimTreeCore.Logic;
-using SolbeVex.Repository.Models;
 using SolbeVex.Microsoft.Xaml.Behaviors;
 using System.Windows.Controls;
 using Autodesk.Revit.DB;

@@ -1,12 +1,6 @@
 using System.Windows;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
-using SolbeVex.BimTreeCore.Repository;
-using SolbeVex.CommonControls.UI;
-using SolbeVex.CommonControls.UI.ConvertibleTypeValueEditor;
-using SolbeVex.CommonControls.UI.ParametesSelectionCompoment;
-using SolbeVex.ElementExtentions;
-using SolbeVex.Repository.Models;
 using SolbeVex.Wpf.Extensions.Base;
 using SolbeVex.Wpf.Preload;
 

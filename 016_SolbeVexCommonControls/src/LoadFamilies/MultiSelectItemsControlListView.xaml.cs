@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using SolbeVex.Wpf.Extensions;
 
 namespace SolbeVex.CommonControls.LoadFamilies;
 public partial class MultiSelectItemsControlListView : UserControl

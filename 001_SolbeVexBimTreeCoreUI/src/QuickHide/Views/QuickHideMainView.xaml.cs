@@ -1,9 +1,6 @@
 using System.ComponentModel;
 using SolbeVex.BimTreeCore.UI.Grouping;
 using SolbeVex.BimTreeCore.ViewModels.BIM;
-using SolbeVex.CommonControls.UI.RepositoriesUI.RepositoryManager;
-using SolbeVex.CommonControls.UI;
-using SolbeVex.CommonControls.UI.RepositoriesUI;
 using SolbeVex.Wpf.Extensions.Base;
 using Autodesk.Revit.UI;
 using System.Windows;

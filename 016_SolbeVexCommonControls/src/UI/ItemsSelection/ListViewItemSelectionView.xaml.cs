@@ -1,4 +1,3 @@
-using SolbeVex.CommonControls.UI.Buttons;
 using System.Windows;
 using System.Windows.Controls;
 

@@ -1,0 +1,8 @@
+using SolbeVex.Wpf.Extensions.Base;
+
+namespace SolbeVex.BimTreeCore.Models
+{
+    public class BimRepresenterModel : ViewModelBaseWithUIValidation
+    {
+    }
+}
