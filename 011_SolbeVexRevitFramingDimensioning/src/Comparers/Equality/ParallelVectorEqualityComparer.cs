@@ -11,8 +11,9 @@ namespace SolbeVex.Revit.FramingDimensioning.BusinessLogic.Comparers.Equality {
 
         public bool Equals(XYZ vector1, XYZ vector2) {
             var direction = vector1.Normalize();
-            return direction.IsAlmostEqualTo(vector2.Normalize(), Tolerance)
-                || direction.IsAlmostEqualTo(vector2.Normalize().Negate(), Tolerance);
+            var other = vector2.Normalize();
+            return direction.IsAlmostEqualTo(other, Tolerance)
+                || direction.IsAlmostEqualTo(other.Negate(), Tolerance);
         }
 
         /// <summary>
