@@ -38,8 +38,9 @@ public partial class QuickHideMainView : Page, IDockablePaneProvider
 
     private void MainView_Loaded(object sender, RoutedEventArgs e)
     {
-        // If the page loads before SetModel, DataContext is still null, so nothing starts here.
-        if ((QuickHideRepresenterModel)DataContext != null)
+        // If the page loads before SetModel, DataContext is still null, so nothing starts here; a
+        // model without a parent view was already started by SetModel.
+        if ((QuickHideRepresenterModel)DataContext != null && ((QuickHideRepresenterModel)DataContext).ParentView != null)
         {
             ((QuickHideRepresenterModel)DataContext).ViewLoaded();
         }
