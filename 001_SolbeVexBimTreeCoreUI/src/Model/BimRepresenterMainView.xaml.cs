@@ -33,7 +33,7 @@ namespace SolbeVex.BimTreeCore.UI.Model
 		void ViewClosing(object sender, CancelEventArgs e)
 		{
 			// The DataContext must derive from ViewModelBaseWithUIValidation, or this cast throws.
-			var vm = ((ViewModelBaseWithUIValidation)this.DataContext);
+			var vm = (ViewModelBaseWithUIValidation)this.DataContext;
 			if (vm.CanClose(null) == false)
 			{
 				e.Cancel = true;

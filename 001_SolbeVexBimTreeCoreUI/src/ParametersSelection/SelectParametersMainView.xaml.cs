@@ -30,7 +30,7 @@ namespace SolbeVex.BimTreeCore.UI.ParametersSelection
 
 		void ViewClosing(object sender, CancelEventArgs e)
 		{
-			var vm = ((ViewModelBase)this.DataContext);
+			var vm = (ViewModelBase)this.DataContext;
 			// A false from CanClose cancels the close and keeps the window open.
 			if (vm.CanClose(null) == false)
 			{

@@ -18,8 +18,7 @@ public class JsonDeserializer<T>
 
         try
         {
-            T? result = JsonConvert.DeserializeObject<T>(jsonResult);
-            return result;
+            return JsonConvert.DeserializeObject<T>(jsonResult);
         }
         catch (System.Exception)
         {

@@ -32,7 +32,7 @@ public partial class QuickHideMainView : Page, IDockablePaneProvider
         // Loaded handler.
         if (bimModel.ParentView == null)
         {
-            ((QuickHideRepresenterModel)DataContext).ViewLoaded();
+            bimModel.ViewLoaded();
         }
     }
 
@@ -40,9 +40,10 @@ public partial class QuickHideMainView : Page, IDockablePaneProvider
     {
         // If the page loads before SetModel, DataContext is still null, so nothing starts here; a
         // model without a parent view was already started by SetModel.
-        if ((QuickHideRepresenterModel)DataContext != null && ((QuickHideRepresenterModel)DataContext).ParentView != null)
+        var model = (QuickHideRepresenterModel)DataContext;
+        if (model?.ParentView != null)
         {
-            ((QuickHideRepresenterModel)DataContext).ViewLoaded();
+            model.ViewLoaded();
         }
 
         // The handler removes itself, so later Loaded events never start the model again.
@@ -51,7 +52,7 @@ public partial class QuickHideMainView : Page, IDockablePaneProvider
 
     private void ViewClosing(object sender, CancelEventArgs e)
     {
-        var viewModel = ((ViewModelBaseWithUIValidation)DataContext);
+        var viewModel = (ViewModelBaseWithUIValidation)DataContext;
         if (!viewModel.CanClose())
         {
             e.Cancel = true;
