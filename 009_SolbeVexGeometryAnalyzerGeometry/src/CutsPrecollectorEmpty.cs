@@ -1,11 +1,9 @@
-// CutsPrecollectorEmpty.cs
 using System.Collections.Generic;
 using SolbeVex.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
 using SolbeVex.GeometryAnalyzer.Models;
 
 namespace SolbeVex.GeometryAnalyzer.GeometryParsers.CutParsing.Cuts;
 
-#region CutsPrecollectorEmpty
 public class CutsPrecollectorEmpty : ICutsPrecollector
 {
     /// <summary>
@@ -22,4 +20,3 @@ public class CutsPrecollectorEmpty : ICutsPrecollector
         return Cuts;
     }
 }
-#endregion
