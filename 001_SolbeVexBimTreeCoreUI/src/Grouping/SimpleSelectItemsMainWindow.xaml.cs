@@ -42,10 +42,10 @@ public partial class SimpleSelectItemsMainWindow
         viewModel.CloseView();
     }
 
-    public void CloseView(bool b)
+    public void CloseView(bool result)
     {
         // WPF allows this only on a window opened with ShowDialog.
-        DialogResult = b;
+        DialogResult = result;
         ((ViewModelBase)DataContext).Close -= CloseView;
         // Close raises Closing again, so CanClose is checked once more.
         Close();

@@ -44,9 +44,9 @@ namespace SolbeVex.BimTreeCore.UI.Model
 			vm.CloseView(true);
 		}
 
-		private void CloseView(bool b)
+		private void CloseView(bool result)
 		{
-			this.DialogResult = b;
+			this.DialogResult = result;
 			((BimRepresenterModel)this.DataContext).Close -= CloseView;
 			this.Close();
 		}

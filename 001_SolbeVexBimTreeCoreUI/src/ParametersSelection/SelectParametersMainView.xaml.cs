@@ -44,9 +44,9 @@ namespace SolbeVex.BimTreeCore.UI.ParametersSelection
 			vm.CloseView(true);
 		}
 
-		public void CloseView(bool b)
+		public void CloseView(bool result)
 		{
-			this.DialogResult = b;
+			this.DialogResult = result;
 			((ViewModelBase)this.DataContext).Close -= CloseView;
 			this.Close();
 		}

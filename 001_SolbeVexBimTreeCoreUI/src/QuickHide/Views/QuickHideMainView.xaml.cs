@@ -63,7 +63,7 @@ public partial class QuickHideMainView : Page, IDockablePaneProvider
         viewModel.CloseView();
     }
 
-    private void CloseView(bool b)
+    private void CloseView(bool result)
     {
         ((QuickHideRepresenterModel)DataContext).Close -= CloseView;
     }

@@ -4,9 +4,9 @@ namespace SolbeVex.Revit.Extentions.Common.Controls;
 
 public class ListViewItemSorterForDefaultIndexes : IComparer<ListViewFieldsOrderListClass>
 {
-    public int Compare ( ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2 )
+    public int Compare ( ListViewFieldsOrderListClass entry1, ListViewFieldsOrderListClass entry2 )
     {
         // Sorts ascending by defaultIndex; a null entry throws.
-        return index1.defaultIndex.CompareTo ( index2.defaultIndex );
+        return entry1.defaultIndex.CompareTo ( entry2.defaultIndex );
     }
 }
